@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using Microsoft.FSharp.Core;
 
 /// <summary>
-/// Module that exposes LevelData's shared values as read-only properties.
+/// Module that exposes LevelData's shared values as properties. Only currentLevel can be set.
 /// </summary>
 [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Module)]
 public static class GameSettings
@@ -33,6 +33,21 @@ public static class GameSettings
         get
         {
             return global::GameData.LevelData.levelList;
+        }
+    }
+    /// <summary>
+    /// The index into levels of the level being played. Setting it changes it for every reader.
+    /// </summary>
+    [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Value)]
+    public static int currentLevel
+    {
+        get
+        {
+            return global::GameData.LevelData.currentLevelIndex;
+        }
+        set
+        {
+            global::GameData.LevelData.currentLevelIndex = value;
         }
     }
     /// <summary>

@@ -18,4 +18,19 @@ public class SharedValuesTests
         Assert.NotNull(global::GameSettings.rnd);
         Assert.Same(global::GameSettings.rnd, global::GameSettings.rnd);
     }
+
+    [Fact]
+    public void SettingCurrentLevelPicksThatLevel()
+    {
+        try
+        {
+            global::GameSettings.currentLevel = 1;
+            Assert.Equal(1, global::GameSettings.currentLevel);
+            Assert.Equal("Paradise Island", global::GameSettings.levels[global::GameSettings.currentLevel].Name);
+        }
+        finally
+        {
+            global::GameSettings.currentLevel = 0;
+        }
+    }
 }
