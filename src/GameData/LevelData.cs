@@ -18,13 +18,12 @@ namespace GameData
     /// </summary>
     static LevelData()
     {
-      Random bo = new Random();
-      random = bo;
-      GameSettings.LevelInfo[] bp = new GameSettings.LevelInfo[2];
+      random = new Random();
+      GameSettings.LevelInfo[] levels = new GameSettings.LevelInfo[2];
       // Array order sets the index: Sea of Sand is 0, Paradise Island is 1.
-      bp[0] = new GameSettings.LevelInfo("Sea of Sand", GameSettings.SceneType.@SeaOfSand, 3000, 1000, 12, 6, 2, 10);
-      bp[1] = new GameSettings.LevelInfo("Paradise Island", GameSettings.SceneType.@IslandParadise, 3000, 500, 7, 7, 3, 5);
-      levelList = bp;
+      levels[0] = new GameSettings.LevelInfo("Sea of Sand", GameSettings.SceneType.@SeaOfSand, 3000, 1000, 12, 6, 2, 10);
+      levels[1] = new GameSettings.LevelInfo("Paradise Island", GameSettings.SceneType.@IslandParadise, 3000, 500, 7, 7, 3, 5);
+      levelList = levels;
     }
   }
 }
