@@ -194,22 +194,22 @@ public static class GameSettings
         /// </summary>
         public int CompareTo(object obj, global::System.Collections.IComparer comp)
         {
-            global::GameSettings.SceneType tag = (global::GameSettings.SceneType)obj;
+            global::GameSettings.SceneType that = (global::GameSettings.SceneType)obj;
             if (this != null)
             {
-                if (((global::GameSettings.SceneType)obj) != null)
+                if (that != null)
                 {
-                    int tag2 = _tag;
-                    int tag3 = tag._tag;
-                    if (tag2 == tag3)
+                    int tag = _tag;
+                    int tag2 = that._tag;
+                    if (tag == tag2)
                     {
                         return 0;
                     }
-                    return (tag2 - tag3);
+                    return (tag - tag2);
                 }
                 return 1;
             }
-            if (((global::GameSettings.SceneType)obj) != null)
+            if (that != null)
             {
                 return -1;
             }
@@ -223,25 +223,20 @@ public static class GameSettings
         {
             if (this != null)
             {
-                int num = 0;
                 switch (Tag)
                 {
                     case 0:
-                        num = 0;
-                        return num;
+                        return 0;
 
                     case 1:
-                        num = 1;
-                        return num;
+                        return 1;
 
                     case 2:
-                        num = 2;
-                        return num;
+                        return 2;
                 }
                 // Reached only for a tag outside 0 to 2. Such a value still hashes consistently,
                 // to 0.
-                num = 0;
-                return num;
+                return 0;
             }
             return 0;
         }
@@ -262,13 +257,12 @@ public static class GameSettings
         {
             if (this != null)
             {
-                global::GameSettings.SceneType tag = obj as global::GameSettings.SceneType;
-                if (tag != null)
+                global::GameSettings.SceneType that = obj as global::GameSettings.SceneType;
+                if (that != null)
                 {
-                    global::GameSettings.SceneType unionTag = tag;
-                    int tag2 = _tag;
-                    int tag3 = unionTag._tag;
-                    return (tag2 == tag3);
+                    int tag = _tag;
+                    int tag2 = that._tag;
+                    return (tag == tag2);
                 }
                 return false;
             }
@@ -300,11 +294,10 @@ public static class GameSettings
         /// </summary>
         public sealed override bool Equals(object obj)
         {
-            global::GameSettings.SceneType tag = obj as global::GameSettings.SceneType;
-            if (tag != null)
+            global::GameSettings.SceneType that = obj as global::GameSettings.SceneType;
+            if (that != null)
             {
-                global::GameSettings.SceneType obj2 = tag;
-                return this.Equals(obj2);
+                return this.Equals(that);
             }
             return false;
         }
