@@ -437,9 +437,8 @@ public static class GameSettings
                         return num;
                     }
                     int num2;
-                    global::System.Collections.IComparer comparer2 = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                     // Scenes rank by tag.
-                    num2 = scene.CompareTo((object)that.Scene, comparer2);
+                    num2 = scene.CompareTo(that.Scene, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
                     if (num2 >= 0)
                     {
                         if (num2 > 0)
@@ -545,13 +544,12 @@ public static class GameSettings
         public int CompareTo(object obj, global::System.Collections.IComparer comp)
         {
             global::GameSettings.LevelInfo that = (global::GameSettings.LevelInfo)obj;
-            global::GameSettings.LevelInfo that2 = that;
             if (this != null)
             {
-                if (((global::GameSettings.LevelInfo)obj) != null)
+                if (that != null)
                 {
                     int num;
-                    num = string.CompareOrdinal(levelName, that2.Name);
+                    num = string.CompareOrdinal(levelName, that.Name);
                     if (num >= 0)
                     {
                         if (num > 0)
@@ -564,7 +562,7 @@ public static class GameSettings
                         return num;
                     }
                     int num2;
-                    num2 = scene.CompareTo((object)that2.Scene, comp);
+                    num2 = scene.CompareTo(that.Scene, comp);
                     if (num2 >= 0)
                     {
                         if (num2 > 0)
@@ -577,7 +575,7 @@ public static class GameSettings
                         return num2;
                     }
                     int num3;
-                    num3 = ((maxSpawnTime < that2.MaxSpawnTime) ? -1 : ((maxSpawnTime > that2.MaxSpawnTime) ? 1 : 0));
+                    num3 = ((maxSpawnTime < that.MaxSpawnTime) ? -1 : ((maxSpawnTime > that.MaxSpawnTime) ? 1 : 0));
                     if (num3 >= 0)
                     {
                         if (num3 > 0)
@@ -590,7 +588,7 @@ public static class GameSettings
                         return num3;
                     }
                     int num4;
-                    num4 = ((minSpawnTime < that2.MinSpawnTime) ? -1 : ((minSpawnTime > that2.MinSpawnTime) ? 1 : 0));
+                    num4 = ((minSpawnTime < that.MinSpawnTime) ? -1 : ((minSpawnTime > that.MinSpawnTime) ? 1 : 0));
                     if (num4 >= 0)
                     {
                         if (num4 > 0)
@@ -603,7 +601,7 @@ public static class GameSettings
                         return num4;
                     }
                     int num5;
-                    num5 = ((numberOfEnemies < that2.NumberOfEnemies) ? -1 : ((numberOfEnemies > that2.NumberOfEnemies) ? 1 : 0));
+                    num5 = ((numberOfEnemies < that.NumberOfEnemies) ? -1 : ((numberOfEnemies > that.NumberOfEnemies) ? 1 : 0));
                     if (num5 >= 0)
                     {
                         if (num5 > 0)
@@ -616,7 +614,7 @@ public static class GameSettings
                         return num5;
                     }
                     int num6;
-                    num6 = ((maxSpeed < that2.MaxSpeed) ? -1 : ((maxSpeed > that2.MaxSpeed) ? 1 : 0));
+                    num6 = ((maxSpeed < that.MaxSpeed) ? -1 : ((maxSpeed > that.MaxSpeed) ? 1 : 0));
                     if (num6 >= 0)
                     {
                         if (num6 > 0)
@@ -629,7 +627,7 @@ public static class GameSettings
                         return num6;
                     }
                     int num7;
-                    num7 = ((minSpeed < that2.MinSpeed) ? -1 : ((minSpeed > that2.MinSpeed) ? 1 : 0));
+                    num7 = ((minSpeed < that.MinSpeed) ? -1 : ((minSpeed > that.MinSpeed) ? 1 : 0));
                     if (num7 >= 0)
                     {
                         if (num7 > 0)
@@ -641,11 +639,11 @@ public static class GameSettings
                     {
                         return num7;
                     }
-                    return ((missesAllowed < that2.MissesAllowed) ? -1 : ((missesAllowed > that2.MissesAllowed) ? 1 : 0));
+                    return ((missesAllowed < that.MissesAllowed) ? -1 : ((missesAllowed > that.MissesAllowed) ? 1 : 0));
                 }
                 return 1;
             }
-            if (((global::GameSettings.LevelInfo)obj) != null)
+            if (that != null)
             {
                 return -1;
             }
@@ -699,24 +697,22 @@ public static class GameSettings
                 global::GameSettings.LevelInfo that = obj as global::GameSettings.LevelInfo;
                 if (that != null)
                 {
-                    global::GameSettings.LevelInfo that2 = that;
                     // The comparison is ordinal and case-sensitive. Two null names count as equal.
-                    if (string.Equals(levelName, that2.Name))
+                    if (string.Equals(levelName, that.Name))
                     {
-                        global::System.Collections.IEqualityComparer comparer2 = comp;
-                        if (scene.Equals((object)that2.Scene, comparer2))
+                        if (scene.Equals(that.Scene, comp))
                         {
-                            if (maxSpawnTime == that2.MaxSpawnTime)
+                            if (maxSpawnTime == that.MaxSpawnTime)
                             {
-                                if (minSpawnTime == that2.MinSpawnTime)
+                                if (minSpawnTime == that.MinSpawnTime)
                                 {
-                                    if (numberOfEnemies == that2.NumberOfEnemies)
+                                    if (numberOfEnemies == that.NumberOfEnemies)
                                     {
-                                        if (maxSpeed == that2.MaxSpeed)
+                                        if (maxSpeed == that.MaxSpeed)
                                         {
-                                            if (minSpeed == that2.MinSpeed)
+                                            if (minSpeed == that.MinSpeed)
                                             {
-                                                return (missesAllowed == that2.MissesAllowed);
+                                                return (missesAllowed == that.MissesAllowed);
                                             }
                                             return false;
                                         }
@@ -790,8 +786,7 @@ public static class GameSettings
             global::GameSettings.LevelInfo that = obj as global::GameSettings.LevelInfo;
             if (that != null)
             {
-                global::GameSettings.LevelInfo obj2 = that;
-                return this.Equals(obj2);
+                return this.Equals(that);
             }
             return false;
         }
